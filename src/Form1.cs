@@ -27,7 +27,7 @@ namespace WindowsApplication1 {
           // Controls[] finds the button by its Name, so the designer names btn1 to btn5 must match
           // this loop.
           if (Controls[target_name].BackgroundImage == null)
-            Controls[target_name].BackgroundImage = Image.FromFile(Application.StartupPath + "\\Btn" + Conversions.ToString(i) + ".bmp");
+            Controls[target_name].BackgroundImage = Image.FromFile(FBMP.FullName);
         }
       }
       try {
