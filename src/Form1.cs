@@ -22,12 +22,13 @@ namespace WindowsApplication1 {
         target_name = "btn" + Conversions.ToString(i);
         // Slot i's face is Btn{i}.bmp in the startup folder, the copy made when that slot was
         // confirmed.
+        // It is read into memory so that the file stays free for 確定 to overwrite.
         FileInfo FBMP = new FileInfo(Application.StartupPath + "\\Btn" + Conversions.ToString(i) + ".bmp");
         if (FBMP.Exists == true) {
           // Controls[] finds the button by its Name, so the designer names btn1 to btn5 must match
           // this loop.
           if (Controls[target_name].BackgroundImage == null)
-            Controls[target_name].BackgroundImage = Image.FromFile(FBMP.FullName);
+            Controls[target_name].BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(FBMP.FullName)));
         }
       }
       try {
@@ -120,7 +121,7 @@ namespace WindowsApplication1 {
       // The bitmap is copied to Btn1.bmp with overwrite, so Form1_Load shows the same face on the
       // next start.
       My.MyProject.Computer.FileSystem.CopyFile(Conversions.ToString(Fr.findbmp), Application.StartupPath + "\\Btn1.bmp", true);
-      btn1.BackgroundImage = Image.FromFile(Conversions.ToString(Fr.findbmp));
+      btn1.BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(Conversions.ToString(Fr.findbmp))));
     }
     
     /// <summary>
@@ -151,7 +152,7 @@ namespace WindowsApplication1 {
       btn2.BackgroundImage = Image.FromStream(r);
       r.Close();
       My.MyProject.Computer.FileSystem.CopyFile(Conversions.ToString(Fr.findbmp), Application.StartupPath + "\\Btn2.bmp", true);
-      btn2.BackgroundImage = Image.FromFile(Conversions.ToString(Fr.findbmp));
+      btn2.BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(Conversions.ToString(Fr.findbmp))));
     }
 
     /// <summary>
@@ -182,7 +183,7 @@ namespace WindowsApplication1 {
       btn3.BackgroundImage = Image.FromStream(r);
       r.Close();
       My.MyProject.Computer.FileSystem.CopyFile(Conversions.ToString(Fr.findbmp), Application.StartupPath + "\\Btn3.bmp", true);
-      btn3.BackgroundImage = Image.FromFile(Conversions.ToString(Fr.findbmp));
+      btn3.BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(Conversions.ToString(Fr.findbmp))));
     }
 
     /// <summary>
@@ -213,7 +214,7 @@ namespace WindowsApplication1 {
       btn4.BackgroundImage = Image.FromStream(r);
       r.Close();
       My.MyProject.Computer.FileSystem.CopyFile(Conversions.ToString(Fr.findbmp), Application.StartupPath + "\\Btn4.bmp", true);
-      btn4.BackgroundImage = Image.FromFile(Conversions.ToString(Fr.findbmp));
+      btn4.BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(Conversions.ToString(Fr.findbmp))));
     }
 
     /// <summary>
@@ -244,7 +245,7 @@ namespace WindowsApplication1 {
       btn5.BackgroundImage = Image.FromStream(r);
       r.Close();
       My.MyProject.Computer.FileSystem.CopyFile(Conversions.ToString(Fr.findbmp), Application.StartupPath + "\\Btn5.bmp", true);
-      btn5.BackgroundImage = Image.FromFile(Conversions.ToString(Fr.findbmp));
+      btn5.BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(Conversions.ToString(Fr.findbmp))));
     }
 
     /// <summary>
@@ -338,6 +339,7 @@ namespace WindowsApplication1 {
       StreamReader reader = new StreamReader(Application.StartupPath + "\\readme.txt", System.Text.Encoding.GetEncoding("shift-jis"));
       string contents;
       contents = reader.ReadToEnd();
+      reader.Close();
       Form2 newForm = new Form2();
       // Setting the owner keeps the help window above this form.
       newForm.Owner = this;
