@@ -17,13 +17,13 @@ namespace WindowsApplication1 {
     /// </summary>
     private void Form1_Load(object sender, System.EventArgs e) {
       IEnumerator ControlsEnum = default(IEnumerator);
-      string target_name = "btn" + Conversions.ToString(1);
+      string target_name;
       for (int i = 1; i <= 5; i++) {
-        target_name = "btn" + Conversions.ToString(i);
+        target_name = "btn" + i;
         // Slot i's face is Btn{i}.bmp in the startup folder, the copy made when that slot was
         // confirmed.
         // It is read into memory so that the file stays free for 確定 to overwrite.
-        FileInfo FBMP = new FileInfo(Application.StartupPath + "\\Btn" + Conversions.ToString(i) + ".bmp");
+        FileInfo FBMP = new FileInfo(Application.StartupPath + "\\Btn" + i + ".bmp");
         if (FBMP.Exists == true) {
           // Controls[] finds the button by its Name, so the designer names btn1 to btn5 must match
           // this loop.
@@ -61,31 +61,31 @@ namespace WindowsApplication1 {
     private void btn1_Click(object sender, System.EventArgs e) {
       allfinffile Fr = new allfinffile();
       Fr.flexe = "Button1pas.txt";
-      Process.Start(Conversions.ToString(Fr.flexe));
+      Process.Start(Fr.flexe);
     }
 
     private void btn2_Click(object sender, System.EventArgs e) {
       allfinffile Fr = new allfinffile();
       Fr.flexe = "Button7pas.txt";
-      Process.Start(Conversions.ToString(Fr.flexe));
+      Process.Start(Fr.flexe);
     }
 
     private void btn3_Click(object sender, System.EventArgs e) {
       allfinffile Fr = new allfinffile();
       Fr.flexe = "Button2pas.txt";
-      Process.Start(Conversions.ToString(Fr.flexe));
+      Process.Start(Fr.flexe);
     }
 
     private void btn4_Click(object sender, System.EventArgs e) {
       allfinffile Fr = new allfinffile();
       Fr.flexe = "Button10pas.txt";
-      Process.Start(Conversions.ToString(Fr.flexe));
+      Process.Start(Fr.flexe);
     }
 
     private void btn5_Click(object sender, System.EventArgs e) {
       allfinffile Fr = new allfinffile();
       Fr.flexe = "Button13pas.txt";
-      Process.Start(Conversions.ToString(Fr.flexe));
+      Process.Start(Fr.flexe);
     }
 
     /// <summary>
@@ -115,13 +115,13 @@ namespace WindowsApplication1 {
       Fr = new allfinffile();
       Fr.exefile = allfilename;
       Fr.findfile = allfileName;
-      r = new FileStream(Conversions.ToString(Fr.findbmp), FileMode.Open);
+      r = new FileStream(Fr.findbmp, FileMode.Open);
       btn1.BackgroundImage = Image.FromStream(r);
       r.Close();
       // The bitmap is copied to Btn1.bmp with overwrite, so Form1_Load shows the same face on the
       // next start.
-      My.MyProject.Computer.FileSystem.CopyFile(Conversions.ToString(Fr.findbmp), Application.StartupPath + "\\Btn1.bmp", true);
-      btn1.BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(Conversions.ToString(Fr.findbmp))));
+      My.MyProject.Computer.FileSystem.CopyFile(Fr.findbmp, Application.StartupPath + "\\Btn1.bmp", true);
+      btn1.BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(Fr.findbmp)));
     }
     
     /// <summary>
@@ -148,11 +148,11 @@ namespace WindowsApplication1 {
       Fr = new allfinffile();
       Fr.exefile = allfilename;
       Fr.findfile = allfileName;
-      r = new FileStream(Conversions.ToString(Fr.findbmp), FileMode.Open);
+      r = new FileStream(Fr.findbmp, FileMode.Open);
       btn2.BackgroundImage = Image.FromStream(r);
       r.Close();
-      My.MyProject.Computer.FileSystem.CopyFile(Conversions.ToString(Fr.findbmp), Application.StartupPath + "\\Btn2.bmp", true);
-      btn2.BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(Conversions.ToString(Fr.findbmp))));
+      My.MyProject.Computer.FileSystem.CopyFile(Fr.findbmp, Application.StartupPath + "\\Btn2.bmp", true);
+      btn2.BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(Fr.findbmp)));
     }
 
     /// <summary>
@@ -179,11 +179,11 @@ namespace WindowsApplication1 {
       Fr = new allfinffile();
       Fr.exefile = allfilename;
       Fr.findfile = allfileName;
-      r = new FileStream(Conversions.ToString(Fr.findbmp), FileMode.Open);
+      r = new FileStream(Fr.findbmp, FileMode.Open);
       btn3.BackgroundImage = Image.FromStream(r);
       r.Close();
-      My.MyProject.Computer.FileSystem.CopyFile(Conversions.ToString(Fr.findbmp), Application.StartupPath + "\\Btn3.bmp", true);
-      btn3.BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(Conversions.ToString(Fr.findbmp))));
+      My.MyProject.Computer.FileSystem.CopyFile(Fr.findbmp, Application.StartupPath + "\\Btn3.bmp", true);
+      btn3.BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(Fr.findbmp)));
     }
 
     /// <summary>
@@ -210,11 +210,11 @@ namespace WindowsApplication1 {
       Fr = new allfinffile();
       Fr.exefile = allfilename;
       Fr.findfile = allfileName;
-      r = new FileStream(Conversions.ToString(Fr.findbmp), FileMode.Open);
+      r = new FileStream(Fr.findbmp, FileMode.Open);
       btn4.BackgroundImage = Image.FromStream(r);
       r.Close();
-      My.MyProject.Computer.FileSystem.CopyFile(Conversions.ToString(Fr.findbmp), Application.StartupPath + "\\Btn4.bmp", true);
-      btn4.BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(Conversions.ToString(Fr.findbmp))));
+      My.MyProject.Computer.FileSystem.CopyFile(Fr.findbmp, Application.StartupPath + "\\Btn4.bmp", true);
+      btn4.BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(Fr.findbmp)));
     }
 
     /// <summary>
@@ -241,11 +241,11 @@ namespace WindowsApplication1 {
       Fr = new allfinffile();
       Fr.exefile = allfilename;
       Fr.findfile = allfileName;
-      r = new FileStream(Conversions.ToString(Fr.findbmp), FileMode.Open);
+      r = new FileStream(Fr.findbmp, FileMode.Open);
       btn5.BackgroundImage = Image.FromStream(r);
       r.Close();
-      My.MyProject.Computer.FileSystem.CopyFile(Conversions.ToString(Fr.findbmp), Application.StartupPath + "\\Btn5.bmp", true);
-      btn5.BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(Conversions.ToString(Fr.findbmp))));
+      My.MyProject.Computer.FileSystem.CopyFile(Fr.findbmp, Application.StartupPath + "\\Btn5.bmp", true);
+      btn5.BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(Fr.findbmp)));
     }
 
     /// <summary>

@@ -8,7 +8,7 @@ namespace WindowsApplication1 {
   /// A slot's files: the program saved in its text file, and the face made from that program's icon.
   /// </summary>
   public class allfinffile {
-    private object _flexe;
+    private string _flexe;
     // Each "変更" handler stores the button on one instance and clears it through a new one, so
     // the button is shared by all instances.
     private static Control _bmpbtn;
@@ -16,7 +16,7 @@ namespace WindowsApplication1 {
     /// <summary>
     /// Set: the slot's text file name. Get: the first line of that file in the startup folder.
     /// </summary>
-    public object flexe {
+    public string flexe {
       get {
         StreamReader reader = new StreamReader(Application.StartupPath + "\\" + _flexe);
         string line = reader.ReadLine();
@@ -36,7 +36,7 @@ namespace WindowsApplication1 {
     /// Saves exefile's icon as a bitmap named after findfile in the startup folder and returns its
     /// path. Path.Combine, since Image.FromFile does not map backslashes under Mono.
     /// </summary>
-    public object findbmp {
+    public string findbmp {
       get {
         string bmpfile = Path.Combine(Application.StartupPath, Path.GetFileName(findfile) + ".bmp");
         Bitmap bmp = Icon.ExtractAssociatedIcon(exefile).ToBitmap();
