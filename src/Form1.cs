@@ -94,27 +94,23 @@ namespace WindowsApplication1 {
     /// </summary>
     private void Button3_Click(object sender, System.EventArgs e) {
       FileStream r;
-      int flag;
+      int lastBackslash;
       allfinffile Fr;
-      string allfilename;
-      string allfileName;
-      allfilename = TextBox1.Text;
-      allfileName = TextBox4.Text;
+      string exePath;
+      string fileName;
+      exePath = TextBox1.Text;
       // If there is no backslash, LastIndexOf returns -1, so Substring(0) keeps the whole text.
       // For example, "C:\Tools\app.exe" gives "app.exe".
-      flag = allfilename.LastIndexOf("\\");
-      allfileName = allfilename.Substring(flag + 1);
-      TextBox4.Text = allfileName;
+      lastBackslash = exePath.LastIndexOf("\\");
+      fileName = exePath.Substring(lastBackslash + 1);
+      TextBox4.Text = fileName;
       Fr = new allfinffile();
-      Fr.exefile = allfilename;
-      Fr.findfile = allfileName;
+      Fr.exefile = exePath;
+      Fr.findfile = fileName;
       // Only the file name is written, as a single line, and the file is overwritten each time.
       StreamWriter sw = new StreamWriter(Application.StartupPath + "\\Button1pas.txt");
       sw.WriteLine(Fr.findfile);
       sw.Close();
-      Fr = new allfinffile();
-      Fr.exefile = allfilename;
-      Fr.findfile = allfileName;
       r = new FileStream(Fr.findbmp, FileMode.Open);
       btn1.BackgroundImage = Image.FromStream(r);
       r.Close();
@@ -130,24 +126,20 @@ namespace WindowsApplication1 {
     /// </summary>
     private void Button9_Click(object sender, System.EventArgs e) {
       FileStream r;
-      int flag;
+      int lastBackslash;
       allfinffile Fr;
-      string allfilename;
-      string allfileName;
-      allfilename = TextBox3.Text;
-      allfileName = TextBox5.Text;
-      flag = allfilename.LastIndexOf("\\");
-      allfileName = allfilename.Substring(flag + 1);
-      TextBox5.Text = allfileName;
+      string exePath;
+      string fileName;
+      exePath = TextBox3.Text;
+      lastBackslash = exePath.LastIndexOf("\\");
+      fileName = exePath.Substring(lastBackslash + 1);
+      TextBox5.Text = fileName;
       Fr = new allfinffile();
-      Fr.exefile = allfilename;
-      Fr.findfile = allfileName;
+      Fr.exefile = exePath;
+      Fr.findfile = fileName;
       StreamWriter sw = new StreamWriter(Application.StartupPath + "\\Button7pas.txt");
       sw.WriteLine(Fr.findfile);
       sw.Close();
-      Fr = new allfinffile();
-      Fr.exefile = allfilename;
-      Fr.findfile = allfileName;
       r = new FileStream(Fr.findbmp, FileMode.Open);
       btn2.BackgroundImage = Image.FromStream(r);
       r.Close();
@@ -161,24 +153,20 @@ namespace WindowsApplication1 {
     /// </summary>
     private void Button4_Click(object sender, System.EventArgs e) {
       FileStream r;
-      int flag;
+      int lastBackslash;
       allfinffile Fr;
-      string allfilename;
-      string allfileName;
-      allfilename = TextBox2.Text;
-      allfileName = TextBox6.Text;
-      flag = allfilename.LastIndexOf("\\");
-      allfileName = allfilename.Substring(flag + 1);
-      TextBox6.Text = allfileName;
+      string exePath;
+      string fileName;
+      exePath = TextBox2.Text;
+      lastBackslash = exePath.LastIndexOf("\\");
+      fileName = exePath.Substring(lastBackslash + 1);
+      TextBox6.Text = fileName;
       Fr = new allfinffile();
-      Fr.exefile = allfilename;
-      Fr.findfile = allfileName;
+      Fr.exefile = exePath;
+      Fr.findfile = fileName;
       StreamWriter sw = new StreamWriter(Application.StartupPath + "\\Button2pas.txt");
       sw.WriteLine(Fr.findfile);
       sw.Close();
-      Fr = new allfinffile();
-      Fr.exefile = allfilename;
-      Fr.findfile = allfileName;
       r = new FileStream(Fr.findbmp, FileMode.Open);
       btn3.BackgroundImage = Image.FromStream(r);
       r.Close();
@@ -192,24 +180,20 @@ namespace WindowsApplication1 {
     /// </summary>
     private void Button12_Click(object sender, System.EventArgs e) {
       FileStream r;
-      int flag;
+      int lastBackslash;
       allfinffile Fr;
-      string allfilename;
-      string allfileName;
-      allfilename = TextBox7.Text;
-      allfileName = TextBox8.Text;
-      flag = allfilename.LastIndexOf("\\");
-      allfileName = allfilename.Substring(flag + 1);
-      TextBox8.Text = allfileName;
+      string exePath;
+      string fileName;
+      exePath = TextBox7.Text;
+      lastBackslash = exePath.LastIndexOf("\\");
+      fileName = exePath.Substring(lastBackslash + 1);
+      TextBox8.Text = fileName;
       Fr = new allfinffile();
-      Fr.exefile = allfilename;
-      Fr.findfile = allfileName;
+      Fr.exefile = exePath;
+      Fr.findfile = fileName;
       StreamWriter sw = new StreamWriter(Application.StartupPath + "\\Button10pas.txt");
       sw.WriteLine(Fr.findfile);
       sw.Close();
-      Fr = new allfinffile();
-      Fr.exefile = allfilename;
-      Fr.findfile = allfileName;
       r = new FileStream(Fr.findbmp, FileMode.Open);
       btn4.BackgroundImage = Image.FromStream(r);
       r.Close();
@@ -223,24 +207,20 @@ namespace WindowsApplication1 {
     /// </summary>
     private void Button15_Click(object sender, System.EventArgs e) {
       FileStream r;
-      int flag;
+      int lastBackslash;
       allfinffile Fr;
-      string allfilename;
-      string allfileName;
-      allfilename = TextBox9.Text;
-      allfileName = TextBox10.Text;
-      flag = allfilename.LastIndexOf("\\");
-      allfileName = allfilename.Substring(flag + 1);
-      TextBox10.Text = allfileName;
+      string exePath;
+      string fileName;
+      exePath = TextBox9.Text;
+      lastBackslash = exePath.LastIndexOf("\\");
+      fileName = exePath.Substring(lastBackslash + 1);
+      TextBox10.Text = fileName;
       Fr = new allfinffile();
-      Fr.exefile = allfilename;
-      Fr.findfile = allfileName;
+      Fr.exefile = exePath;
+      Fr.findfile = fileName;
       StreamWriter sw = new StreamWriter(Application.StartupPath + "\\Button13pas.txt");
       sw.WriteLine(Fr.findfile);
       sw.Close();
-      Fr = new allfinffile();
-      Fr.exefile = allfilename;
-      Fr.findfile = allfileName;
       r = new FileStream(Fr.findbmp, FileMode.Open);
       btn5.BackgroundImage = Image.FromStream(r);
       r.Close();
