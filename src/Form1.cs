@@ -236,11 +236,8 @@ namespace WindowsApplication1 {
       TextBox1.Enabled = true;
       TextBox1.Text = "";
       Button3.Enabled = true;
-      Control btn5;
       allfinffile Fr = new allfinffile();
       Fr.bmpbtn = btn1;
-      btn5 = Fr.bmpbtn;
-      Fr = new allfinffile();
       Fr.btnclear();
     }
 
@@ -251,11 +248,8 @@ namespace WindowsApplication1 {
       TextBox3.Enabled = true;
       TextBox3.Text = "";
       Button9.Enabled = true;
-      Control btn5;
       allfinffile Fr = new allfinffile();
       Fr.bmpbtn = btn2;
-      btn5 = Fr.bmpbtn;
-      Fr = new allfinffile();
       Fr.btnclear();
     }
 
@@ -266,11 +260,8 @@ namespace WindowsApplication1 {
       TextBox2.Enabled = true;
       TextBox2.Text = "";
       Button4.Enabled = true;
-      Control btn5;
       allfinffile Fr = new allfinffile();
       Fr.bmpbtn = btn3;
-      btn5 = Fr.bmpbtn;
-      Fr = new allfinffile();
       Fr.btnclear();
     }
 
@@ -281,11 +272,8 @@ namespace WindowsApplication1 {
       TextBox7.Enabled = true;
       TextBox7.Text = "";
       Button12.Enabled = true;
-      Control btn5;
       allfinffile Fr = new allfinffile();
       Fr.bmpbtn = btn4;
-      btn5 = Fr.bmpbtn;
-      Fr = new allfinffile();
       Fr.btnclear();
     }
 
@@ -296,11 +284,8 @@ namespace WindowsApplication1 {
       TextBox9.Enabled = true;
       TextBox9.Text = "";
       Button15.Enabled = true;
-      Control btnTarget;
       allfinffile Fr = new allfinffile();
       Fr.bmpbtn = btn5;
-      btnTarget = Fr.bmpbtn;
-      Fr = new allfinffile();
       Fr.btnclear();
     }
 

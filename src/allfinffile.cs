@@ -9,9 +9,6 @@ namespace WindowsApplication1 {
   /// </summary>
   public class allfinffile {
     private string _flexe;
-    // Each "変更" handler stores the button on one instance and clears it through a new one, so
-    // the button is shared by all instances.
-    private static Control _bmpbtn;
 
     /// <summary>
     /// Set: the slot's text file name. Get: the first line of that file in the startup folder.
@@ -46,13 +43,10 @@ namespace WindowsApplication1 {
       }
     }
 
-    public Control bmpbtn {
-      get { return _bmpbtn; }
-      set { _bmpbtn = value; }
-    }
+    public Control bmpbtn { get; set; }
 
     public void btnclear() {
-      _bmpbtn.BackgroundImage = null;
+      bmpbtn.BackgroundImage = null;
     }
   }
 }
