@@ -1,13 +1,9 @@
 using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System.Drawing;
 using System.IO;
-using System.Windows.Forms.VisualStyles;
 
 namespace WindowsApplication1 {
   public partial class Form1 {
@@ -16,7 +12,6 @@ namespace WindowsApplication1 {
     /// buttons until a slot's "変更" button is pressed.
     /// </summary>
     private void Form1_Load(object sender, System.EventArgs e) {
-      IEnumerator ControlsEnum = default(IEnumerator);
       string target_name;
       for (int i = 1; i <= 5; i++) {
         target_name = "btn" + i;
@@ -24,26 +19,18 @@ namespace WindowsApplication1 {
         // confirmed.
         // It is read into memory so that the file stays free for 確定 to overwrite.
         FileInfo FBMP = new FileInfo(Application.StartupPath + "\\Btn" + i + ".bmp");
-        if (FBMP.Exists == true) {
+        if (FBMP.Exists) {
           // Controls[] finds the button by its Name, so the designer names btn1 to btn5 must match
           // this loop.
           if (Controls[target_name].BackgroundImage == null)
             Controls[target_name].BackgroundImage = Image.FromStream(new MemoryStream(File.ReadAllBytes(FBMP.FullName)));
         }
       }
-      try {
-        ControlsEnum = this.Controls.GetEnumerator();
-        while (ControlsEnum.MoveNext()) {
-          Control childControl = (Control)ControlsEnum.Current;
-          // The exact type test covers only TextBox controls placed directly on the form.
-          if (childControl.GetType() == typeof(TextBox)) {
-            childControl.Enabled = false;
-          }
+      foreach (Control childControl in this.Controls) {
+        // The exact type test covers only TextBox controls placed directly on the form.
+        if (childControl.GetType() == typeof(TextBox)) {
+          childControl.Enabled = false;
         }
-      }
-      finally {
-        if (ControlsEnum is IDisposable)
-          (ControlsEnum as IDisposable).Dispose();
       }
       // These are the five "確定" buttons; each is enabled again only by its slot's "変更" button.
       Button3.Enabled = false;
@@ -314,4 +301,4 @@ namespace WindowsApplication1 {
       newForm.TextBox1.DeselectAll();
     }
   }
-} // end of root namespace
+}
