@@ -31,7 +31,7 @@ namespace WindowsApplication1 {
 
     /// <summary>
     /// Saves exefile's icon as a bitmap named after findfile in the startup folder and returns its
-    /// path. Path.Combine, since Image.FromFile does not map backslashes under Mono.
+    /// path. Path.Combine, since Bitmap.Save does not map backslashes under Mono.
     /// </summary>
     public string findbmp {
       get {
